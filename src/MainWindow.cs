@@ -1750,7 +1750,7 @@ namespace Mega_Robot_Laboratory
         {
             this.EditingMode = 0;
             this.MainWindowStatusBar_Label.Text = "Layer 1 Editing Mode Active"; //Indicator for different modes.
-            this.MainWindowStatusBar_Label.Image = Image.FromFile("Icons\\Layer1Icon.png");
+            this.MainWindowStatusBar_Label.Image = Image.FromFile("Icons/Layer1Icon.png");
             this.MatrixGridButton.Enabled = true;
             this.Refresh();
         }
@@ -1759,7 +1759,7 @@ namespace Mega_Robot_Laboratory
         {
             this.EditingMode = 1;
             this.MainWindowStatusBar_Label.Text = "Layer 2 Editing Mode Active"; //Indicator for different modes.
-            this.MainWindowStatusBar_Label.Image = Image.FromFile("Icons\\Layer2Icon.png");
+            this.MainWindowStatusBar_Label.Image = Image.FromFile("Icons/Layer2Icon.png");
             this.MatrixGridButton.Enabled = true;
 
             this.Refresh();
@@ -1769,7 +1769,7 @@ namespace Mega_Robot_Laboratory
         {
             this.EditingMode = 2;
             this.MainWindowStatusBar_Label.Text = "Sprite Editing Mode Active"; //Indicator for different modes.
-            this.MainWindowStatusBar_Label.Image = Image.FromFile("Icons\\SpriteIcon.png");
+            this.MainWindowStatusBar_Label.Image = Image.FromFile("Icons/SpriteIcon.png");
             this.MatrixGridButton.Enabled = true;
 
             this.Refresh();
@@ -1779,7 +1779,7 @@ namespace Mega_Robot_Laboratory
         {
             this.EditingMode = 3;
             this.MainWindowStatusBar_Label.Text = "Matrix Editing Mode Active"; //Indicator for different modes.
-            this.MainWindowStatusBar_Label.Image = Image.FromFile("Icons\\MatrixIcon.png");
+            this.MainWindowStatusBar_Label.Image = Image.FromFile("Icons/MatrixIcon.png");
             this.MatrixGridButton.Enabled = false;
 
             this.Refresh();
@@ -2359,7 +2359,7 @@ namespace Mega_Robot_Laboratory
             }
             else //Mega Robot Laboratory Logo
             {
-                g.DrawImage(Image.FromFile("MiscData\\BG.png"),
+                g.DrawImage(Image.FromFile("MiscData/BG.png"),
                         (CanvasWidth - (CanvasHeight + 132)) / 2, ToolHeight, CanvasHeight + 132, CanvasHeight);
 
                 this.hScrollBar.Maximum = 0;

@@ -2,6 +2,8 @@ using System.Drawing;
 using System.IO;
 
 namespace Mega_Robot_Laboratory{
+   enum ScrollbarDirection { Horizontal, Vertical }
+
    class Scrollbar{
       private byte ScrollBarType = 0; //use 0 for horizontal, use 1 for vertical
       //contains the various images used to make a scrollbar

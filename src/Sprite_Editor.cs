@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using System.Drawing.Imaging;
-using MegaManToolKit;
 
 namespace Mega_Robot_Laboratory
 {
