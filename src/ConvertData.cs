@@ -188,8 +188,8 @@ namespace Mega_Robot_Laboratory
         }
 
         /// <summary>
-        /// Each 8x8 quarter copies whatever Tile8x8Buffer holds when the loop runs; the properties
-        /// read for that quarter are not passed to draw8x8Tile here. The caller's buffer needs
+        /// Each 8x8 quarter is drawn into Tile8x8Buffer with its palette, flip and tile number, then
+        /// copied. Tile numbers from 96 up are LevelGraphics[n - 96]. The caller's buffer needs
         /// [tiles][4][64][3].
         /// </summary>
         public static void draw16x16Tiles(ref byte[][][][] tile16x16Buffer)
@@ -211,6 +211,9 @@ namespace Mega_Robot_Laboratory
                     var TileProperty0 = LD[CurrentLevel].Tiles16x16[i][j][0];
                     var TileProperty1 = LD[CurrentLevel].Tiles16x16[i][j][1];
                     var TileProperty2 = LD[CurrentLevel].Tiles16x16[i][j][2];
+                    var TileProperty3 = LD[CurrentLevel].Tiles16x16[i][j][3];
+
+                    draw8x8Tile(TileProperty0, TileProperty1, (UInt16)(TileProperty3 >= 96 ? TileProperty3 - 96 : TileProperty3));
 
                     for (byte DrawingCounter = 0; DrawingCounter < 64; DrawingCounter++)
                     {

@@ -992,7 +992,7 @@ namespace Mega_Robot_Laboratory
 
                 // k starts at pointer 1 for layer 1 and is switched to pointer 7 for layer 2 after
                 // the first layer is read; a zero pointer skips that layer.
-                LoopLength = 15;
+                int RoomRows = 15;
                 byte k = 1;
                 for (byte j = 0; j < 2; j++)
                 {
@@ -1031,7 +1031,7 @@ namespace Mega_Robot_Laboratory
 
                         for (ushort i = 0; i < NumRooms; i++)
                         {
-                            for (byte n = 0; n < LoopLength; n++)
+                            for (byte n = 0; n < RoomRows; n++)
                             {
                                 for (byte q = 0; q < 16; q++)
                                 {
@@ -1045,7 +1045,7 @@ namespace Mega_Robot_Laboratory
                             }
                         }
                         
-                        LoopLength = 16; //Load Layer 2
+                        RoomRows = 16; //Load Layer 2
                         k = 7;
                     }
                 }
@@ -1214,6 +1214,7 @@ namespace Mega_Robot_Laboratory
                 k = 0; //K is the offset array type (DataAddresses[11][k])
                 if (this.CurrentLevel < 10)
                 {
+                    j2 = this.CurrentLevel;
                     k = 0;
                 }
                 else if (this.CurrentLevel > 9 && this.CurrentLevel < 24)
@@ -1475,6 +1476,7 @@ namespace Mega_Robot_Laboratory
             // Same grouping as loadLevelData: k picks the music table, k2 the entry within it.
             if (Level_ID < 10)
             {
+                k2 = Level_ID;
                 k = 0;
             }
             else if (Level_ID > 9 && Level_ID < 24)
@@ -1684,8 +1686,8 @@ namespace Mega_Robot_Laboratory
 
         #region Mouse Behavior
         /// <summary>
-        /// Only these three handlers respect AutoFocus; the tool bar and menu bar take focus on
-        /// every mouse entry.
+        /// The window, tool bar, menu bar, status bar and level list take the focus on mouse entry
+        /// only while AutoFocus is on.
         /// </summary>
         private void MegaRobotLaboratory_MouseEnter(object sender, System.EventArgs e)
         {
@@ -1695,12 +1697,14 @@ namespace Mega_Robot_Laboratory
 
         private void ShortcutBar_MouseEnter(object sender, System.EventArgs e)
         {
-            this.Focus();
+            if (this.AutoFocus == true)
+                this.Focus();
         }
 
         private void MenuBar_MouseEnter(object sender, System.EventArgs e)
         {
-            this.Focus();
+            if (this.AutoFocus == true)
+                this.Focus();
         }
 
         private void MainWindowStatusBar_MouseEnter(object sender, System.EventArgs e)
@@ -1910,7 +1914,7 @@ namespace Mega_Robot_Laboratory
         /// </summary>
         private void Key_Down(object sender, KeyEventArgs e)
         {
-            int key = e.KeyValue;
+            int key = (int)e.KeyCode;
             if (key == 'O' && e.Control) //Open Game
             {
                 this.loadGamePointers();
@@ -2267,7 +2271,7 @@ namespace Mega_Robot_Laboratory
             int RowLength = CanvasWidth * 3;
 
             //Begin Level Map Assembly.
-            if (this.GameData != null && this.LD[this.CurrentLevel] != null)
+            if (this.GameData != null && this.LD != null && this.LD[this.CurrentLevel] != null)
             {
                 bg = Color.FromArgb(160, 180, 200);
                 g.Clear(bg);
@@ -2433,6 +2437,8 @@ namespace Mega_Robot_Laboratory
             {
                 this.FileIO = new FileStream(this.gameName, FileMode.Open);
                 this.SaveLevel(true, this.CurrentLevel);
+                this.FileIO.Seek(0, SeekOrigin.Begin);
+                this.FileIO.Write(GameData, 0, GameData.Length);
             }
             else
             {
@@ -2523,6 +2529,12 @@ namespace Mega_Robot_Laboratory
 
         private void SpriteEditorToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            MainWindow TempWindow = this;
+            Sprite_Editor w = new Sprite_Editor();
+
+            w.Show();
+            w.Owner = this;
+            w.SetMainWindowReference(ref TempWindow);
         }
 
         private void LevelPropertiesEditorToolStripMenuItem_Click(object sender, EventArgs e)

@@ -353,7 +353,7 @@ namespace Mega_Robot_Laboratory
 		private void CreateRoomCache(ushort StartRoomNumber, ushort EndRoomNumber)
 		{
 			// Unlike Create16x16TileCache, EndRoomNumber is inclusive, so passing
-			// SelectedRooms[0]+1 rebuilds two rooms.
+			// SelectedRooms[0] twice rebuilds that room alone.
 			for(ushort RoomNum=StartRoomNumber;RoomNum<=EndRoomNumber;RoomNum++) {
 				for(ushort y=0;y<RoomHeight;y++) {
 					for(ushort x=0;x<RoomWidth_Times_TileHeight;x++) {
@@ -430,7 +430,7 @@ namespace Mega_Robot_Laboratory
 			}
 
 			if(UpdateRoomCache[SelectedRooms[0]]) {
-				CreateRoomCache(SelectedRooms[0], Convert.ToUInt16(SelectedRooms[0]+1));
+				CreateRoomCache(SelectedRooms[0], SelectedRooms[0]);
 				UpdateRoomCache[SelectedRooms[0]] = false;
 			}
 
@@ -493,7 +493,7 @@ namespace Mega_Robot_Laboratory
 				LD[CurrentLevel].Layer1[SelectedRooms[0]][TileSelection2_Y][TileSelection2_X] = (byte)Window16x16Editor.TileSelection1;
 			
 				UpdateRoomCache[SelectedRooms[0]] = true;
-				CreateRoomCache(SelectedRooms[0],Convert.ToUInt16(SelectedRooms[0]+1));
+				CreateRoomCache(SelectedRooms[0],SelectedRooms[0]);
 				// Index 3 marks layout data as changed and index 0 marks that some data changed.
 				// Both are set once, on the first edit.
 				if(LD[CurrentLevel].Save_ModifiedData[CurrentLevel][3] == false) { // Toggle Layout Data change flag
@@ -526,7 +526,7 @@ namespace Mega_Robot_Laboratory
 			if(Convert.ToUInt16(RoomNumberTextBox.Text) > 0xFF) RoomNumberTextBox.Text = "255";
 			SelectedRooms[0] = Convert.ToUInt16(RoomNumberTextBox.Text);
 			if(UpdateRoomCache[SelectedRooms[0]]) {
-				CreateRoomCache(SelectedRooms[0],Convert.ToUInt16(SelectedRooms[0]+1));
+				CreateRoomCache(SelectedRooms[0],SelectedRooms[0]);
 				UpdateRoomCache[SelectedRooms[0]] = false;
 			}
 			RoomPanel_DrawRoom();

@@ -3287,12 +3287,14 @@ namespace Mega_Robot_Laboratory
       FileStream fi = new FileStream("MiscData\\Horizontal Scrollbar Images\\ScrollbarLeftEdge.png", FileMode.Open);
       byte[] Temp_ByteArray = new byte[(int)fi.Length];
       fi.Read(Temp_ByteArray, 0, (int)fi.Length);
+      fi.Close();
       H_ScrollBar_LeftEdge = new MemoryStream(Temp_ByteArray.Length);
       H_ScrollBar_LeftEdge.Write(Temp_ByteArray, 0, Temp_ByteArray.Length);
 
       fi = new FileStream("MiscData\\Horizontal Scrollbar Images\\ScrollbarRightEdge.png", FileMode.Open);
       Temp_ByteArray = new byte[(int)fi.Length];
       fi.Read(Temp_ByteArray, 0, (int)fi.Length);
+      fi.Close();
       H_ScrollBar_RightEdge = new MemoryStream(Temp_ByteArray.Length);
       H_ScrollBar_RightEdge.Write(Temp_ByteArray, 0, Temp_ByteArray.Length);
 
@@ -3300,6 +3302,7 @@ namespace Mega_Robot_Laboratory
       H_ScrollBar_MiddleArray = new byte[(int)fi.Length];
       H_ScrollBar_MiddleScaled = new byte[(int)fi.Length];
       fi.Read(H_ScrollBar_MiddleArray, 0, (int)fi.Length);
+      fi.Close();
       Scale_HorizontalScrollbar_Middle();
       // The middle images are read into their own arrays, but the stream is filled from
       // Temp_ByteArray, which still holds the image read just before.
@@ -3309,36 +3312,42 @@ namespace Mega_Robot_Laboratory
       fi = new FileStream("MiscData\\Horizontal Scrollbar Images\\ScrollbarMiddleArrowLeft.png", FileMode.Open);
       Temp_ByteArray = new byte[(int)fi.Length];
       fi.Read(Temp_ByteArray, 0, (int)fi.Length);
+      fi.Close();
       H_ScrollBar_MiddleArrowLeft = new MemoryStream(Temp_ByteArray.Length);
       H_ScrollBar_MiddleArrowLeft.Write(Temp_ByteArray, 0, Temp_ByteArray.Length);
 
       fi = new FileStream("MiscData\\Horizontal Scrollbar Images\\ScrollbarMiddleArrowRight.png", FileMode.Open);
       Temp_ByteArray = new byte[(int)fi.Length];
       fi.Read(Temp_ByteArray, 0, (int)fi.Length);
+      fi.Close();
       H_ScrollBar_MiddleArrowRight = new MemoryStream(Temp_ByteArray.Length);
       H_ScrollBar_MiddleArrowRight.Write(Temp_ByteArray, 0, Temp_ByteArray.Length);
 
       fi = new FileStream("MiscData\\Horizontal Scrollbar Images\\ScrollbarLeftArrow.png", FileMode.Open);
       Temp_ByteArray = new byte[(int)fi.Length];
       fi.Read(Temp_ByteArray, 0, (int)fi.Length);
+      fi.Close();
       H_ScrollBar_LeftArrow = new MemoryStream(Temp_ByteArray.Length);
       H_ScrollBar_LeftArrow.Write(Temp_ByteArray, 0, Temp_ByteArray.Length);
 
       fi = new FileStream("MiscData\\Horizontal Scrollbar Images\\ScrollbarRightArrow.png", FileMode.Open);
       Temp_ByteArray = new byte[(int)fi.Length];
       fi.Read(Temp_ByteArray, 0, (int)fi.Length);
+      fi.Close();
       H_ScrollBar_RightArrow = new MemoryStream(Temp_ByteArray.Length);
       H_ScrollBar_RightArrow.Write(Temp_ByteArray, 0, Temp_ByteArray.Length);
 
       fi = new FileStream("MiscData\\Vertical Scrollbar Images\\ScrollbarTopEdge.png", FileMode.Open);
       Temp_ByteArray = new byte[(int)fi.Length];
       fi.Read(Temp_ByteArray, 0, (int)fi.Length);
+      fi.Close();
       V_ScrollBar_TopEdge = new MemoryStream(Temp_ByteArray.Length);
       V_ScrollBar_TopEdge.Write(Temp_ByteArray, 0, Temp_ByteArray.Length);
 
       fi = new FileStream("MiscData\\Vertical Scrollbar Images\\ScrollbarBottomEdge.png", FileMode.Open);
       Temp_ByteArray = new byte[(int)fi.Length];
       fi.Read(Temp_ByteArray, 0, (int)fi.Length);
+      fi.Close();
       V_ScrollBar_BottomEdge = new MemoryStream(Temp_ByteArray.Length);
       V_ScrollBar_BottomEdge.Write(Temp_ByteArray, 0, Temp_ByteArray.Length);
 
@@ -3346,6 +3355,7 @@ namespace Mega_Robot_Laboratory
       V_ScrollBar_MiddleArray = new byte[(int)fi.Length];
       V_ScrollBar_MiddleScaled = new byte[(int)fi.Length];
       fi.Read(V_ScrollBar_MiddleArray, 0, (int)fi.Length);
+      fi.Close();
       Scale_VerticalScrollbar_Middle();
       V_ScrollBar_Middle = new MemoryStream(Temp_ByteArray.Length);
       V_ScrollBar_Middle.Write(Temp_ByteArray, 0, Temp_ByteArray.Length);
@@ -3353,24 +3363,28 @@ namespace Mega_Robot_Laboratory
       fi = new FileStream("MiscData\\Vertical Scrollbar Images\\ScrollbarMiddleArrowUp.png", FileMode.Open);
       Temp_ByteArray = new byte[(int)fi.Length];
       fi.Read(Temp_ByteArray, 0, (int)fi.Length);
+      fi.Close();
       V_ScrollBar_MiddleArrowUp = new MemoryStream(Temp_ByteArray.Length);
       V_ScrollBar_MiddleArrowUp.Write(Temp_ByteArray, 0, Temp_ByteArray.Length);
 
       fi = new FileStream("MiscData\\Vertical Scrollbar Images\\ScrollbarMiddleArrowDown.png", FileMode.Open);
       Temp_ByteArray = new byte[(int)fi.Length];
       fi.Read(Temp_ByteArray, 0, (int)fi.Length);
+      fi.Close();
       V_ScrollBar_MiddleArrowDown = new MemoryStream(Temp_ByteArray.Length);
       V_ScrollBar_MiddleArrowDown.Write(Temp_ByteArray, 0, Temp_ByteArray.Length);
 
       fi = new FileStream("MiscData\\Vertical Scrollbar Images\\ScrollbarUpArrow.png", FileMode.Open);
       Temp_ByteArray = new byte[(int)fi.Length];
       fi.Read(Temp_ByteArray, 0, (int)fi.Length);
+      fi.Close();
       V_ScrollBar_UpArrow = new MemoryStream(Temp_ByteArray.Length);
       V_ScrollBar_UpArrow.Write(Temp_ByteArray, 0, Temp_ByteArray.Length);
 
       fi = new FileStream("MiscData\\Vertical Scrollbar Images\\ScrollbarDownArrow.png", FileMode.Open);
       Temp_ByteArray = new byte[(int)fi.Length];
       fi.Read(Temp_ByteArray, 0, (int)fi.Length);
+      fi.Close();
       V_ScrollBar_DownArrow = new MemoryStream(Temp_ByteArray.Length);
       V_ScrollBar_DownArrow.Write(Temp_ByteArray, 0, Temp_ByteArray.Length);
 
@@ -3449,9 +3463,9 @@ namespace Mega_Robot_Laboratory
       HighlightLayerPriorityCheckBox.Checked = false;
       HighlightCollisionNumberCheckBox.Checked = false;
 
-      // The canvas is brought back from the cache; unchecking each box also restarts a highlight
-      // loop, which ends at once and redraws.
-      LoadFromGfxArrayCache();
+      // The canvas is redrawn without tint; unchecking each box also restarts a highlight loop,
+      // which ends at once and redraws.
+      draw16x16TilesToCanvas();
       Tiles16x16Panel.Refresh();
     }
 
