@@ -264,6 +264,7 @@ namespace Mega_Robot_Laboratory
 
             FileIO = new FileStream("MiscData\\ExtraPatchInfo.bin", FileMode.Open);
             FileIO.Read(ExtraPatchInfo, 0, 178);
+            FileIO.Close();
 
             LevelNums_CompressedGfx = new bool[50];
 

@@ -208,7 +208,7 @@ namespace LevelEditor.Tests
             byte[] saved = File.ReadAllBytes(GamePath);
             Assert.Equal(200, saved[SyntheticGame.Layer1Room(16, 1) + 2 * 16 + 3]);
             Assert.Equal(new byte[] { 1, 0x23 }, saved.Skip(SyntheticGame.Palette(36) + 4 + 5 * 2).Take(2).ToArray());
-            Assert.Equal(0x21, saved[SyntheticGame.Music(16)]);
+            Assert.Equal(0x21, saved[SyntheticGame.Music(16, 0)]);
             Assert.Equal(SyntheticGame.RoomByte(11, 1, 2, 3), saved[SyntheticGame.Layer1Room(11, 1) + 2 * 16 + 3]);
         }
 
@@ -224,8 +224,8 @@ namespace LevelEditor.Tests
             Ui.Click(Window, "SaveLevelButton");
 
             byte[] saved = File.ReadAllBytes(GamePath);
-            Assert.Equal(new byte[] { 0x33, 0x34 }, new[] { saved[SyntheticGame.Music(3)], saved[SyntheticGame.BossMusic(3)] });
-            Assert.Equal(new byte[] { 0x40, 0x80 }, new[] { saved[SyntheticGame.Music(0)], saved[SyntheticGame.BossMusic(0)] });
+            Assert.Equal(new byte[] { 0x33, 0x34 }, new[] { saved[SyntheticGame.Music(3, 0)], saved[SyntheticGame.Music(3, 1)] });
+            Assert.Equal(new byte[] { 0x40, 0x80 }, new[] { saved[SyntheticGame.Music(0, 0)], saved[SyntheticGame.Music(0, 1)] });
         }
 
         [Fact]

@@ -12,11 +12,11 @@ namespace LevelEditor.Tests
     public static class SyntheticGame
     {
         public const int Size = 0x90000;
-        public const int LevelTable = 0x10000, PaletteTable = 0x11000, MusicTable = 0x11200,
-                BossMusicTable = 0x11300, SpriteRoomTable = 0x11400, SpritePaletteTable = 0x11600,
+        public const int LevelTable = 0x10000, PaletteTable = 0x11000, MusicTable0 = 0x11200,
+                MusicTable1 = 0x11300, SpriteRoomTable = 0x11400, SpritePaletteTable = 0x11600,
                 SpritePalettes = 0x11800, Palettes = 0x12000, Blocks = 0x20000, Collision = 0x20800,
-                LevelBlocks = 0x30000;
-        public const int Layer1Rooms = 2, Graphics8x8Bytes = 128;
+                LevelBlocks = 0x30000, LevelGraphics = 0x50000;
+        public const int Layer1Rooms = 2, Graphics8x8Bytes = 48 * 32;
         public const int JumpPower = 0x6AB6C, Gravity = 0x2E706, PauseWhileShooting = 0xE04E;
 
         static readonly int[] GroupFirstLevel = { 0, 10, 24, 43 };
@@ -24,7 +24,7 @@ namespace LevelEditor.Tests
         public static int LevelBlock(int level) { return LevelBlocks + level * 0x400; }
         public static int Layer1Room(int level, int room) { return LevelBlock(level) + 0x28 + room * 240; }
         public static int Layer2Room(int level) { return LevelBlock(level) + 0x214; }
-        public static int Graphics8x8(int level) { return LevelBlock(level) + 0x320; }
+        public static int Graphics8x8(int level) { return LevelGraphics + level * Graphics8x8Bytes; }
         public static int Palette(int number) { return Palettes + number * 100; }
 
         static int Group(int level)
@@ -34,9 +34,13 @@ namespace LevelEditor.Tests
             return g;
         }
 
-        /// <summary>Music byte of a level: table group * 20, entry level - first level of the group.</summary>
-        public static int Music(int level) { return MusicTable + Group(level) * 20 + level - GroupFirstLevel[Group(level)]; }
-        public static int BossMusic(int level) { return Music(level) - MusicTable + BossMusicTable; }
+        /// <summary>
+        /// Byte of MusicTrack[track] of a level: table group * 20, entry level - first level of the group.
+        /// </summary>
+        public static int Music(int level, int track)
+        {
+            return (track == 0 ? MusicTable0 : MusicTable1) + Group(level) * 20 + level - GroupFirstLevel[Group(level)];
+        }
 
         /// <summary>Room byte of level L, room r, row y, column x.</summary>
         public static byte RoomByte(int level, int room, int y, int x) { return (byte)(level + room * 7 + y * 3 + x); }
@@ -67,8 +71,8 @@ namespace LevelEditor.Tests
 
             Ptr(d, 0x3572, LevelTable);
             Ptr(d, 0x3C3A, PaletteTable);
-            Ptr(d, second ? 0xCD46 : 0xCD5A, MusicTable);
-            Ptr(d, second ? 0xCD64 : 0xCD8C, BossMusicTable);
+            Ptr(d, second ? 0xCD46 : 0xCD5A, MusicTable0);
+            Ptr(d, second ? 0xCD64 : 0xCD8C, MusicTable1);
             Ptr(d, second ? 0x15EA8 : 0x15EBC, SpriteRoomTable);
             Ptr(d, second ? 0x2A7FA : 0x2A7E8, SpritePaletteTable);
 
@@ -104,8 +108,8 @@ namespace LevelEditor.Tests
                 for (int i = 0; i < Graphics8x8Bytes; i++)
                     d[Graphics8x8(level) + i] = (byte)(Pixel(i / 32, (i % 32) * 2) * 16 + Pixel(i / 32, (i % 32) * 2 + 1));
 
-                d[Music(level)] = (byte)(0x40 + level);
-                d[BossMusic(level)] = (byte)(0x80 + level);
+                d[Music(level, 0)] = (byte)(0x40 + level);
+                d[Music(level, 1)] = (byte)(0x80 + level);
             }
 
             for (int b = 0; b < 256; b++)
