@@ -455,12 +455,12 @@ namespace Mega_Robot_Laboratory
 
                 //Below are the game names in 'international string format' and 'domestic string format'.
 
-                byte GameNameStrLen = 0;
+                byte GameNameStrLen = 48;
                 // Scans the domestic title backward from its last byte while it holds spaces. For
                 // a title of 37 characters followed by 11 spaces the loop stops with
                 // GameNameStrLen = 37. If byte 47 is not a space the body never runs and the
-                // length stays 0, which leaves both titles empty. The international title is cut
-                // to the same length.
+                // whole 48 characters are kept. The international title is cut to the same
+                // length.
                 for (byte i = 47; (i > 0) && GameData[0x150 + i] == ' '; i--) GameNameStrLen = i;
 
                 //Strings are 48 characters long,
@@ -1045,10 +1045,10 @@ namespace Mega_Robot_Laboratory
                                 }
                             }
                         }
-                        
-                        RoomRows = 16; //Load Layer 2
-                        k = 7;
                     }
+
+                    RoomRows = 16; //Load Layer 2
+                    k = 7;
                 }
 
                 // The sprite room table uses the same layout: rooms counted from the gap between
@@ -1081,6 +1081,7 @@ namespace Mega_Robot_Laboratory
 
                 for (ushort i = 0; i < this.LD[this.CurrentLevel].NumRooms[2]; i++)
                 {
+                    this.LD[this.CurrentLevel].NumSpritesInRoom[i] = 0;
                     for (ushort j = 0; j < 512; j++)
                     {
                         for (byte n = 0; n < 8; n++)
@@ -1098,7 +1099,7 @@ namespace Mega_Robot_Laboratory
                             {
                                 if (n == 0)
                                     this.LD[this.CurrentLevel].NumSpritesInRoom[i]++;
-                                this.LD[this.CurrentLevel].SpriteLayout[i][j][n] +=
+                                this.LD[this.CurrentLevel].SpriteLayout[i][j][n] =
                                         this.GameData[this.LD[this.CurrentLevel].Sprite_RoomAddresses[i]
                                         + (j * 8) + n];
                             }
@@ -1574,11 +1575,11 @@ namespace Mega_Robot_Laboratory
                 this.GameData[Address] = (byte)this.LD[Level_ID].PaletteRowsInUse[3]; Address++;
 
                 i = 0;
-                for (; i < 48; i++)
+                for (; i < this.LD[Level_ID].LevelPalette.Length; i++)
                 {
                     // An entry with any component equal to 255 is saved as 0xFF 0xFF, the same
-                    // marker the loader treats as unused. All 48 entries are written whatever the
-                    // level's colour count.
+                    // marker the loader treats as unused. One entry is written per colour the
+                    // loader read for this palette.
                     if (this.LD[Level_ID].LevelPalette[i][0] != 255
                             && this.LD[Level_ID].LevelPalette[i][1] != 255
                             && this.LD[Level_ID].LevelPalette[i][2] != 255)
@@ -2361,11 +2362,14 @@ namespace Mega_Robot_Laboratory
 
                 Bitmap result = new Bitmap(MemBuffer);
                 g.DrawImage(result, LeftShift, ToolHeight, CanvasWidth, CanvasHeight);
+                result.Dispose();
+                MemBuffer.Dispose();
             }
             else //Mega Robot Laboratory Logo
             {
-                g.DrawImage(Image.FromFile("MiscData/BG.png"),
-                        (CanvasWidth - (CanvasHeight + 132)) / 2, ToolHeight, CanvasHeight + 132, CanvasHeight);
+                using (Image Logo = Image.FromFile("MiscData/BG.png"))
+                    g.DrawImage(Logo,
+                            (CanvasWidth - (CanvasHeight + 132)) / 2, ToolHeight, CanvasHeight + 132, CanvasHeight);
 
                 this.hScrollBar.Maximum = 0;
                 this.vScrollBar.Maximum = 0;

@@ -45,13 +45,16 @@ namespace LevelEditor.Tests
             LevelData level = Window.LD[16];
             Assert.Equal(new ushort[] { 2, 1 }, level.MapMatrix[0][0]);
             Assert.Equal(1, level.MapMatrix[1][0][1]);
-            Assert.Equal(new[] { 2, 1, 0 }, level.NumRooms);
+            Assert.Equal(new[] { 2, 1, 1 }, level.NumRooms);
             Assert.Equal(SyntheticGame.RoomByte(16, 1, 14, 15), level.Layer1[1][14][15]);
             Assert.Equal(0, level.Layer2[0][15][15]);
             Assert.Equal(new ushort[] { 3, 0, 0, 97 }, level.Tiles16x16[5][0]);
             Assert.Equal(1, level.Collision16x16[5]);
             Assert.Equal(SyntheticGame.LevelColour(36, 2, 7), level.LevelPalette[16 + 7]);
             Assert.Equal(new byte[] { 0x40 + 16, 0x80 + 16 }, level.MusicTrack);
+            // The level is read twice on opening; its sprites are read, not added to.
+            Assert.Equal(2, level.NumSpritesInRoom[0]);
+            Assert.Equal(Enumerable.Range(0, 8).Select(n => SyntheticGame.SpriteByte(16, 1, n)), level.SpriteLayout[0][1]);
             AssertEditingEnabled(true);
         }
 
@@ -192,6 +195,7 @@ namespace LevelEditor.Tests
             Assert.Equal(new[] { "Reload Level" }, Ui.Answering(() => Ui.Click(Window, "ReloadLevelButton"), Ui.Ok));
 
             Assert.Equal(SyntheticGame.RoomByte(16, 0, 3, 4), Window.LD[16].Layer1[0][3][4]);
+            Assert.Equal(2, Window.LD[16].NumSpritesInRoom[0]);
             Assert.Equal("Level 16 - Level Reloaded", Status);
         }
 
@@ -226,6 +230,23 @@ namespace LevelEditor.Tests
             byte[] saved = File.ReadAllBytes(GamePath);
             Assert.Equal(new byte[] { 0x33, 0x34 }, new[] { saved[SyntheticGame.Music(3, 0)], saved[SyntheticGame.Music(3, 1)] });
             Assert.Equal(new byte[] { 0x40, 0x80 }, new[] { saved[SyntheticGame.Music(0, 0)], saved[SyntheticGame.Music(0, 1)] });
+        }
+
+        [Fact]
+        public void SaveLevel_WritesAsManyColoursAsThePaletteHolds()
+        {
+            OpenSyntheticGame();
+            // Level 3 uses palette 13 and keeps its 8x8 graphics (colour 0 alone) outside the game.
+            Ui.Get<ushort[]>(Window, "NumColorsInPalette")[13] = 32;
+            SelectRow(4);
+            Window.LD[3].LevelPalette[31] = new byte[] { 1, 2, 3 };
+
+            Ui.Click(Window, "SaveLevelButton");
+
+            byte[] saved = File.ReadAllBytes(GamePath);
+            int colour31 = SyntheticGame.Palette(13) + 4 + 31 * 2;
+            Assert.Equal(new byte[] { 1, 0x23 }, saved.Skip(colour31).Take(2).ToArray());
+            Assert.Equal(SyntheticGame.Build().Skip(colour31 + 2).Take(32), saved.Skip(colour31 + 2).Take(32));
         }
 
         [Fact]

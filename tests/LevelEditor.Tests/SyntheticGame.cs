@@ -7,7 +7,7 @@ namespace LevelEditor.Tests
     /// <summary>
     /// Builds a synthetic cartridge image in memory from the layout that loadGamePointers and
     /// loadLevelData read: header, base pointers, the per-level pointer records, rooms, blocks,
-    /// palettes and music tables. No real game data is used.
+    /// palettes, music tables and sprites. No real game data is used.
     /// </summary>
     public static class SyntheticGame
     {
@@ -51,6 +51,12 @@ namespace LevelEditor.Tests
 
         /// <summary>Colour c of palette row r (1 to 3) of palette p: blue c, green r, red p % 16.</summary>
         public static byte[] LevelColour(int palette, int row, int c) { return new byte[] { (byte)c, (byte)row, (byte)(palette % 16) }; }
+
+        /// <summary>
+        /// Byte n of sprite record s (0 or 1) of the level's one sprite room; byte 1 is never 0,
+        /// which would end the room's list.
+        /// </summary>
+        public static byte SpriteByte(int level, int s, int n) { return (byte)(n == 1 ? 0x20 + s : level + s * 8 + n); }
 
         /// <summary>Pixel k of graphics tile t of the level's own 8x8 data.</summary>
         public static byte Pixel(int tile, int k) { return (byte)((tile * 5 + k) % 16); }
@@ -107,6 +113,14 @@ namespace LevelEditor.Tests
 
                 for (int i = 0; i < Graphics8x8Bytes; i++)
                     d[Graphics8x8(level) + i] = (byte)(Pixel(i / 32, (i % 32) * 2) * 16 + Pixel(i / 32, (i % 32) * 2 + 1));
+
+                // The sprite table slots skip 10 to 19, 34 to 39 and 59; one room of two sprites
+                // follows the level's sprite room table, and a zero record ends it.
+                int slot = level < 10 ? level : level < 24 ? level + 10 : level < 43 ? level + 16 : level + 17;
+                Ptr(d, SpriteRoomTable + slot * 4, block + 0x320);
+                Ptr(d, block + 0x320, block + 0x324);
+                for (int i = 0; i < 16; i++)
+                    d[block + 0x324 + i] = SpriteByte(level, i / 8, i % 8);
 
                 d[Music(level, 0)] = (byte)(0x40 + level);
                 d[Music(level, 1)] = (byte)(0x80 + level);
