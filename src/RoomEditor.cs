@@ -61,26 +61,27 @@ namespace Mega_Robot_Laboratory
 		{
 			// OBJECT INITIALIZERS
 			InitializeComponent();
-			// Under Remote Desktop the constructor stops after building the controls. Double
-			// buffering, event hookup, the pixel buffer and the scrollbars are all left unset.
-			if(System.Windows.Forms.SystemInformation.TerminalServerSession) return; // No need knowing Remote Desktop info when your game simply won't work in RDP.
+			// Under Remote Desktop double buffering is left off; the event hookup, the pixel buffer
+			// and the scrollbars below are set up in every session.
+			if(!System.Windows.Forms.SystemInformation.TerminalServerSession) { // No need knowing Remote Desktop info when your game simply won't work in RDP.
 
-			// DoubleBuffered is protected on Control, so it is set through reflection on each
-			// panel and tab to reduce flicker during the frequent repaints.
-			System.Reflection.PropertyInfo aProp =
-			  typeof(System.Windows.Forms.Control).GetProperty(
-				  "DoubleBuffered",
-				  System.Reflection.BindingFlags.NonPublic |
-				  System.Reflection.BindingFlags.Instance);
+				// DoubleBuffered is protected on Control, so it is set through reflection on each
+				// panel and tab to reduce flicker during the frequent repaints.
+				System.Reflection.PropertyInfo aProp =
+				  typeof(System.Windows.Forms.Control).GetProperty(
+					  "DoubleBuffered",
+					  System.Reflection.BindingFlags.NonPublic |
+					  System.Reflection.BindingFlags.Instance);
 
-			aProp.SetValue(this.RoomEditingPanel, true, null);
-			aProp.SetValue(this.RoomSelectorPanel, true, null);
-			aProp.SetValue(this.Single16x16TilePanel, true, null);
-			aProp.SetValue(this.RoomsTab, true, null);
-			aProp.SetValue(this.RoomEditorTab, true, null);
-			aProp.SetValue(this.RoomSelectorTab, true, null);
-			aProp.SetValue(this.HorizontalScrollBarPanel, true, null);
-			aProp.SetValue(this.VerticalScrollBarPanel, true, null);
+				aProp.SetValue(this.RoomEditingPanel, true, null);
+				aProp.SetValue(this.RoomSelectorPanel, true, null);
+				aProp.SetValue(this.Single16x16TilePanel, true, null);
+				aProp.SetValue(this.RoomsTab, true, null);
+				aProp.SetValue(this.RoomEditorTab, true, null);
+				aProp.SetValue(this.RoomSelectorTab, true, null);
+				aProp.SetValue(this.HorizontalScrollBarPanel, true, null);
+				aProp.SetValue(this.VerticalScrollBarPanel, true, null);
+			}
 
 			// EVENT HANDLERS
 			MouseEnter += new EventHandler(RoomEditor_MouseEnter);
@@ -208,6 +209,8 @@ namespace Mega_Robot_Laboratory
 			// ChangeGfxDisplaySize keeps in step.
 			Bitmap RoomPanelBMP = new Bitmap(RoomPanel_GfxStream);
 			g.DrawImage(RoomPanelBMP, Gfx_X_Scroll, Gfx_Y_Scroll, RoomPanel_GfxWidth*GfxZoom, RoomPanel_GfxHeight*GfxZoom);
+			RoomPanelBMP.Dispose();
+			RoomPanel_GfxStream.Dispose();
 		}
 
 		private void RoomSelectorPanel_Paint(object sender, PaintEventArgs e)
@@ -468,12 +471,14 @@ namespace Mega_Robot_Laboratory
 
 		private void SelectRoomTile(int MouseX, int MouseY) {
 			// The mouse position is converted to a tile by dividing by the zoomed tile size,
-			// 16*GfxZoom, and clamped to the 16x15 room grid. At zoom 2, x = 70 gives tile column
-			// 2.
+			// 16*GfxZoom, and clamped to the 16x15 room grid, a position left of or above the
+			// panel to the first column or row. At zoom 2, x = 70 gives tile column 2.
 			TileSelection1_X = (ushort)((MouseX + (Gfx_X_Start*16*GfxZoom-Gfx_X_Scroll))/(16*GfxZoom));
 			if(TileSelection1_X >= GfxPanelColumns) TileSelection1_X = Convert.ToUInt16(GfxPanelColumns-1);
+			if(MouseX < 0) TileSelection1_X = 0;
 			TileSelection1_Y = (ushort)((MouseY + (Gfx_Y_Start*16*GfxZoom-Gfx_Y_Scroll))/(16*GfxZoom));
 			if(TileSelection1_Y >= GfxPanelRows) TileSelection1_Y = Convert.ToUInt16(GfxPanelRows-1);
+			if(MouseY < 0) TileSelection1_Y = 0;
 			if(Window16x16Editor != null) {
 				Window16x16Editor.TileSelection1 = LD[CurrentLevel].Layer1[SelectedRooms[0]][TileSelection1_Y][TileSelection1_X];
 				Window16x16Editor.drawSingle16x16Tile_ToSingle16x16TilePanel();
@@ -486,8 +491,10 @@ namespace Mega_Robot_Laboratory
 				// Right click to edit
 				TileSelection2_X = (ushort)((MouseX + (Gfx_X_Start*16*GfxZoom-Gfx_X_Scroll))/(16*GfxZoom));
 				if(TileSelection2_X >= GfxPanelColumns) TileSelection2_X = Convert.ToUInt16(GfxPanelColumns-1);
+				if(MouseX < 0) TileSelection2_X = 0;
 				TileSelection2_Y = (ushort)((MouseY + (Gfx_Y_Start*16*GfxZoom-Gfx_Y_Scroll))/(16*GfxZoom));
 				if(TileSelection2_Y >= GfxPanelRows) TileSelection2_Y = Convert.ToUInt16(GfxPanelRows-1);
+				if(MouseY < 0) TileSelection2_Y = 0;
 				// The chosen tile number is truncated to a byte when it is stored in the room
 				// layout.
 				LD[CurrentLevel].Layer1[SelectedRooms[0]][TileSelection2_Y][TileSelection2_X] = (byte)Window16x16Editor.TileSelection1;
@@ -552,8 +559,8 @@ namespace Mega_Robot_Laboratory
 		private void RoomNumberTextBox_KeyDown(object sender, KeyEventArgs k)
 		{
 			if(k.KeyValue == (int)Keys.Up) {
-				// The Up-arrow limit is Max16x16TileNumber-1, whereas the up button stops at 255.
-				if(SelectedRooms[0] < Max16x16TileNumber-1) {
+				// The Up-arrow limit is MaxRoomNumber-1, the last room, as for the up button.
+				if(SelectedRooms[0] < MaxRoomNumber-1) {
 					SelectedRooms[0]++;
 					RoomNumberTextBox.Text = SelectedRooms[0].ToString();
 				}

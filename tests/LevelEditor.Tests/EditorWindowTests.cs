@@ -120,6 +120,10 @@ namespace LevelEditor.Tests
             blocks.TileSelection1 = 5;
             Ui.Mouse(rooms, "RoomEditingPanel_MouseDown", MouseButtons.Right, 3 * 16 + 2, 2 * 16 + 2);
             Assert.Equal(5, Window.LD[16].Layer1[0][2][3]);
+            // Dragging past the left edge writes the first column, not the last.
+            Ui.Mouse(rooms, "RoomEditingPanel_MouseMove", MouseButtons.Right, -40, 2 * 16 + 2);
+            Assert.Equal(5, Window.LD[16].Layer1[0][2][0]);
+            Assert.Equal(SyntheticGame.RoomByte(16, 0, 2, 15), Window.LD[16].Layer1[0][2][15]);
 
             Ui.Get<TextBox>(rooms, "RoomNumberTextBox").Text = "254";
             Ui.Click(rooms, "RoomNumberUpButton");
