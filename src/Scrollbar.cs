@@ -48,18 +48,18 @@ namespace Mega_Robot_Laboratory{
       //computes the size of the scrollbar that will inform the scrollbutton
       public void ResizeScrollbar(int panelLength, int GfxSpace_InPixels, int VisibleGfxSpace_InPixels){
          PanelLength = panelLength;
-         // Both operands are int, so the ratio is a whole number before it is stored. For example,
-         // 1000 / 500 gives 2 and 700 / 500 gives 1. A visible size of zero throws
-         // DivideByZeroException.
+         // Both operands are int, so this ratio is a whole number: 1000 / 500 gives 2 and 700 / 500
+         // gives 1. The track below takes the edges at the length they are drawn, not scaled by it.
+         // A visible size of zero throws DivideByZeroException.
          decimal percent = GfxSpace_InPixels / VisibleGfxSpace_InPixels;
          SBLength = GfxSpace_InPixels;
 	 // This is the decimal ratio of total content to visible content, and it overwrites the value
 	 // set just above. The thumb length comes out as the available track divided by this ratio.
 	 SBLength = (decimal)GfxSpace_InPixels / VisibleGfxSpace_InPixels;
 	 // Track space left for the thumb. Example with a panel of 200, arrows of 16 each, edges of 16
-	 // each, content of 1000 and visible of 500: 200 - 32 - (32 * 2) - 2 = 102. Then SBL = 102 /
-	 // 2.0 = 51.
-	 decimal MiddleEntireSpace = (PanelLength - LeftArrowLength - RightArrowLength) - ((LeftEdgeLength + RightEdgeLength) * percent) - 2; //minus 2 so you cannot scroll 'too' far down
+	 // each, content of 1000 and visible of 500: 200 - 32 - 32 - 2 = 134. Then SBL = 134 / 2.0 =
+	 // 67.
+	 decimal MiddleEntireSpace = (PanelLength - LeftArrowLength - RightArrowLength) - (LeftEdgeLength + RightEdgeLength) - 2; //minus 2 so you cannot scroll 'too' far down
 	 if(ScrollBarType == 0){
 	    SBLength = MiddleEntireSpace / SBLength; //the length to be used by ScrollButton
 	 }
@@ -283,12 +283,12 @@ namespace Mega_Robot_Laboratory{
 
       /// <summary>
       /// Draws the arrows at both ends. The thumb is drawn only after ResizeScrollbar has produced
-      /// a scaled image and SBL is positive. Every item is offset by 1 pixel on the cross axis, and
-      /// the thumb is also offset by 1 pixel along its length.
+      /// a scaled image and SBL is positive and no longer than the track between the arrows and
+      /// edges. Every item is offset by 1 pixel on the cross axis, and the thumb is also offset by
+      /// 1 pixel along its length.
       /// </summary>
       public void RenderScrollbar(Graphics g){
 	 int MiddleBarLength = (PanelLength - RightArrowLength - LeftArrowLength - RightEdgeLength - LeftEdgeLength - 2);
-	 MiddleBarLength = 100000;
 	 if(ScrollBarType == 0){
 	    Bitmap drawme = null;
 	    if(ScrollBar_LeftArrow != null){
@@ -301,11 +301,11 @@ namespace Mega_Robot_Laboratory{
 	       // stored arrow length.
 	       g.DrawImage(drawme2, PanelLength - drawme2.Width, 1, drawme2.Width, drawme2.Height);
 	    }
-	    if(ScrollBar_MiddleScaledArray != null && ScrollBarMiddleScaled != null && SBL > 0 && SBL < MiddleBarLength - 1){
+	    if(ScrollBar_MiddleScaledArray != null && ScrollBarMiddleScaled != null && SBL > 0 && SBL <= MiddleBarLength){
 	       Bitmap edgeLeft = new Bitmap(ScrollBar_LeftEdge);
 	       Bitmap drawme2 = new Bitmap(ScrollBarMiddleScaled);
 	       Bitmap drawme3 = new Bitmap(ScrollBar_RightEdge);
-	       if(SBL < MiddleBarLength - 1){
+	       if(SBL <= MiddleBarLength){
 	          // Layout along the bar is: arrow, left edge, thumb of SBL pixels, right edge. Each
 	          // starts where the previous one ends, plus the 1-pixel offset.
 	          g.DrawImage(edgeLeft, LeftArrowLength + 1, 1, LeftEdgeLength, edgeLeft.Height);
@@ -331,7 +331,7 @@ namespace Mega_Robot_Laboratory{
 	       Bitmap drawme = new Bitmap(ScrollBar_LeftEdge);
 	       Bitmap drawme2 = new Bitmap(ScrollBarMiddleScaled);
 	       Bitmap drawme3 = new Bitmap(ScrollBar_RightEdge);
-	       if(SBL < MiddleBarLength - 1){
+	       if(SBL <= MiddleBarLength){
 	          g.DrawImage(drawme, 1, LeftArrowLength + 1, drawme.Width, LeftEdgeLength);
 	          g.DrawImage(drawme2, 1, LeftArrowLength + LeftEdgeLength + 1, drawme2.Width, SBL);
 	          g.DrawImage(drawme3, 1, LeftArrowLength + LeftEdgeLength + 1 + SBL, drawme3.Width, drawme3.Height);	       
