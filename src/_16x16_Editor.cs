@@ -624,6 +624,8 @@ namespace Mega_Robot_Laboratory
       // The Gfx_X_Scroll and Gfx_Y_Scroll offsets are 0 or negative, so the image shifts left or
       // up by less than one tile; Gfx_X_Start and Gfx_Y_Start give the whole-tile offset.
       g.DrawImage(Img, Gfx_X_Scroll, Gfx_Y_Scroll, (Gfx_Width * 16) * GfxZoom, (Gfx_Height * 16) * GfxZoom);
+      Img.Dispose();
+      GfxStream.Dispose();
 
     }
 
@@ -732,10 +734,8 @@ namespace Mega_Robot_Laboratory
           if (TileSelection1 > 255)
           {
             TileSelection1 = 255;
-            // Example: with 10 columns, 256 / 10 - 1 = 24 gives row 24, and 255 - 240 gives column
-            // 15. That column is past the width whenever 256 is not a multiple of the column
-            // count.
-            TileSelection1_Y = (ushort)(256 / GfxPanelColumns - 1);
+            // Example: with 10 columns, 255 / 10 = 25 gives row 25, and 255 - 250 gives column 5.
+            TileSelection1_Y = (ushort)(255 / GfxPanelColumns);
             TileSelection1_X = (ushort)(255 - (TileSelection1_Y * GfxPanelColumns));
           } // End if
 
@@ -778,7 +778,7 @@ namespace Mega_Robot_Laboratory
           if (TileSelection2 > 255)
           {
             TileSelection2 = 255;
-            TileSelection2_Y = (ushort)(256 / GfxPanelColumns - 1);
+            TileSelection2_Y = (ushort)(255 / GfxPanelColumns);
             TileSelection2_X = (ushort)(255 - (TileSelection2_Y * GfxPanelColumns));
           } // End if
 
@@ -2308,8 +2308,14 @@ namespace Mega_Robot_Laboratory
     {
       Char TempChar1 = k.KeyChar;
 
-      // The key character becomes a digit value. A key below '0' wraps the byte to a large value,
-      // which the upper clamp turns into 3, so the check for a value below 0 never fires.
+      // Keys other than digits, such as backspace or letters, change nothing here; the box then
+      // shows the stored value again.
+      if (TempChar1 < '0' || TempChar1 > '9')
+      {
+        return;
+      } // End if
+
+      // The key character becomes a digit value, and digits above 3 are clamped to 3.
       TempChar1 -= '0';
 
       PaletteTextBoxValue = (byte)TempChar1;
@@ -2647,6 +2653,8 @@ namespace Mega_Robot_Laboratory
 
       Bitmap Img = new Bitmap(GfxStream);
       g.DrawImage(Img, 0, 0, 64, 64);
+      Img.Dispose();
+      GfxStream.Dispose();
 
     }
 
@@ -2831,15 +2839,22 @@ namespace Mega_Robot_Laboratory
     #region Tile Panel Width Change
     /// <summary>
     /// Changes the sheet's columns and works out the rows as 256 divided by columns, rounded up.
-    /// Example: 10 columns gives 25 + 1 = 26 rows, the last holding 6 tiles. The text must be a
-    /// whole number, or Convert throws.
+    /// Example: 10 columns gives 25 + 1 = 26 rows, the last holding 6 tiles. Text that is not a
+    /// whole number of at least 1, an empty box included, is replaced by the current count,
+    /// selected so that typing replaces it.
     /// </summary>
     private void GfxDisplayWidthTextBox_TextChanged(Object sender, EventArgs e)
     {
       int TempInt1 = 0;
+      if (!int.TryParse(GfxDisplayWidthTextBox.Text, out TempInt1) || TempInt1 < 1)
+      {
+        GfxDisplayWidthTextBox.Text = GfxPanelColumns.ToString();
+        GfxDisplayWidthTextBox.SelectAll();
+        return;
+      } // End if
       Gfx_X_Start = 0;
       Gfx_X_Scroll = 0;
-      GfxPanelColumns = Convert.ToInt32(GfxDisplayWidthTextBox.Text);
+      GfxPanelColumns = TempInt1;
       TempInt1 = (TileCapacity / GfxPanelColumns);
       GfxPanelRows = TempInt1;
       TempInt1 *= GfxPanelColumns;
@@ -2884,9 +2899,17 @@ namespace Mega_Robot_Laboratory
 
     private void GfxZoomTextBox_TextChanged(Object sender, EventArgs e)
     {
-      // The zoom is parsed straight from the text box. The buttons keep it between 1 and 8, but
-      // any other edit reaches Convert.ToByte.
-      GfxZoom = Convert.ToByte(GfxZoomTextBox.Text);
+      // The zoom is parsed from the text box. The buttons keep it between 1 and 8; text that is
+      // not a whole number from 1 to 255, an empty box included, is replaced by the current zoom,
+      // selected so that typing replaces it.
+      byte TempByte1 = 0;
+      if (!byte.TryParse(GfxZoomTextBox.Text, out TempByte1) || TempByte1 < 1)
+      {
+        GfxZoomTextBox.Text = GfxZoom.ToString();
+        GfxZoomTextBox.SelectAll();
+        return;
+      } // End if
+      GfxZoom = TempByte1;
       Gfx_X_Start = 0;
       Gfx_X_Scroll = 0;
       ResizeGfxPanelAndRelocateScrollbars();
@@ -3304,10 +3327,9 @@ namespace Mega_Robot_Laboratory
       fi.Read(H_ScrollBar_MiddleArray, 0, (int)fi.Length);
       fi.Close();
       Scale_HorizontalScrollbar_Middle();
-      // The middle images are read into their own arrays, but the stream is filled from
-      // Temp_ByteArray, which still holds the image read just before.
-      H_ScrollBar_Middle = new MemoryStream(Temp_ByteArray.Length);
-      H_ScrollBar_Middle.Write(Temp_ByteArray, 0, Temp_ByteArray.Length);
+      // The middle images are read into their own arrays, and the streams are filled from them.
+      H_ScrollBar_Middle = new MemoryStream(H_ScrollBar_MiddleArray.Length);
+      H_ScrollBar_Middle.Write(H_ScrollBar_MiddleArray, 0, H_ScrollBar_MiddleArray.Length);
 
       fi = new FileStream("MiscData\\Horizontal Scrollbar Images\\ScrollbarMiddleArrowLeft.png", FileMode.Open);
       Temp_ByteArray = new byte[(int)fi.Length];
@@ -3357,8 +3379,8 @@ namespace Mega_Robot_Laboratory
       fi.Read(V_ScrollBar_MiddleArray, 0, (int)fi.Length);
       fi.Close();
       Scale_VerticalScrollbar_Middle();
-      V_ScrollBar_Middle = new MemoryStream(Temp_ByteArray.Length);
-      V_ScrollBar_Middle.Write(Temp_ByteArray, 0, Temp_ByteArray.Length);
+      V_ScrollBar_Middle = new MemoryStream(V_ScrollBar_MiddleArray.Length);
+      V_ScrollBar_Middle.Write(V_ScrollBar_MiddleArray, 0, V_ScrollBar_MiddleArray.Length);
 
       fi = new FileStream("MiscData\\Vertical Scrollbar Images\\ScrollbarMiddleArrowUp.png", FileMode.Open);
       Temp_ByteArray = new byte[(int)fi.Length];

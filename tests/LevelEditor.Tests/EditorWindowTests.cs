@@ -93,6 +93,47 @@ namespace LevelEditor.Tests
         }
 
         [Fact]
+        public void Blocks16x16_KeysOtherThanDigitsLeaveThePaletteRow()
+        {
+            _16x16_Editor blocks = Open16x16EditorOnBlock5();
+            Ui.Click(blocks, "PaletteRowDownButton");
+
+            Ui.Call(blocks, "PaletteRowTextBox_KeyPress", null, new KeyPressEventArgs('\b'));
+            Assert.Equal(2, Window.LD[16].Tiles16x16[5][0][0]);
+            Ui.Call(blocks, "PaletteRowTextBox_KeyPress", null, new KeyPressEventArgs('1'));
+            Assert.Equal(1, Window.LD[16].Tiles16x16[5][0][0]);
+        }
+
+        [Fact]
+        public void Blocks16x16_EmptyOrZeroTilesPerRowAndZoomPutTheCurrentValueBack()
+        {
+            _16x16_Editor blocks = Open16x16EditorOnBlock5();
+            TextBox columns = Ui.Get<TextBox>(blocks, "GfxDisplayWidthTextBox"), zoom = Ui.Get<TextBox>(blocks, "GfxZoomTextBox");
+
+            columns.Text = "";
+            Assert.Equal("16", columns.Text);
+            columns.Text = "0";
+            Assert.Equal("16", columns.Text);
+            zoom.Text = "";
+            Assert.Equal("1", zoom.Text);
+            zoom.Text = "0";
+            Assert.Equal(1, Ui.Get<byte>(blocks, "GfxZoom"));
+        }
+
+        [Fact]
+        public void Blocks16x16_ClickPastTile255SelectsItInItsColumn()
+        {
+            _16x16_Editor blocks = Open16x16EditorOnBlock5();
+            Ui.Get<TextBox>(blocks, "GfxDisplayWidthTextBox").Text = "10";
+
+            // Row 25 of 10 columns holds tiles 250 to 255; column 9 is past the end.
+            Ui.Mouse(blocks, "Tiles16x16Panel_MouseDown", MouseButtons.Left, 9 * 16 + 8, 25 * 16 + 8);
+            Ui.Mouse(blocks, "Tiles16x16Panel_MouseUp", MouseButtons.Left, 5 * 16 + 8, 24 * 16 + 8);
+
+            Assert.Equal(new ushort[] { 245, 255 }, Ui.Get<ushort[]>(blocks, "SelectedTiles").OrderBy(t => t));
+        }
+
+        [Fact]
         public void Blocks16x16_TurnAllOffEndsTheHighlightAndRedrawsWithoutTint()
         {
             _16x16_Editor blocks = Open16x16EditorOnBlock5();
