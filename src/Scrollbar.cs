@@ -48,13 +48,9 @@ namespace Mega_Robot_Laboratory{
       //computes the size of the scrollbar that will inform the scrollbutton
       public void ResizeScrollbar(int panelLength, int GfxSpace_InPixels, int VisibleGfxSpace_InPixels){
          PanelLength = panelLength;
-         // Both operands are int, so this ratio is a whole number: 1000 / 500 gives 2 and 700 / 500
-         // gives 1. The track below takes the edges at the length they are drawn, not scaled by it.
-         // A visible size of zero throws DivideByZeroException.
-         decimal percent = GfxSpace_InPixels / VisibleGfxSpace_InPixels;
-         SBLength = GfxSpace_InPixels;
-	 // This is the decimal ratio of total content to visible content, and it overwrites the value
-	 // set just above. The thumb length comes out as the available track divided by this ratio.
+	 // This is the decimal ratio of total content to visible content. The thumb length comes out
+	 // as the available track divided by this ratio. A visible size of zero throws
+	 // DivideByZeroException.
 	 SBLength = (decimal)GfxSpace_InPixels / VisibleGfxSpace_InPixels;
 	 // Track space left for the thumb. Example with a panel of 200, arrows of 16 each, edges of 16
 	 // each, content of 1000 and visible of 500: 200 - 32 - 32 - 2 = 134. Then SBL = 134 / 2.0 =
@@ -290,51 +286,51 @@ namespace Mega_Robot_Laboratory{
       public void RenderScrollbar(Graphics g){
 	 int MiddleBarLength = (PanelLength - RightArrowLength - LeftArrowLength - RightEdgeLength - LeftEdgeLength - 2);
 	 if(ScrollBarType == 0){
-	    Bitmap drawme = null;
+	    Bitmap leftArrow = null;
 	    if(ScrollBar_LeftArrow != null){
-	       drawme = new Bitmap(ScrollBar_LeftArrow);
-	       g.DrawImage(drawme, 0, 1, drawme.Width, drawme.Height);
+	       leftArrow = new Bitmap(ScrollBar_LeftArrow);
+	       g.DrawImage(leftArrow, 0, 1, leftArrow.Width, leftArrow.Height);
 	    }
 	    if(ScrollBar_RightArrow != null){
-	       Bitmap drawme2 = new Bitmap(ScrollBar_RightArrow);
+	       Bitmap rightArrow = new Bitmap(ScrollBar_RightArrow);
 	       // The right or down arrow is anchored to the far end using its own bitmap size, not the
 	       // stored arrow length.
-	       g.DrawImage(drawme2, PanelLength - drawme2.Width, 1, drawme2.Width, drawme2.Height);
+	       g.DrawImage(rightArrow, PanelLength - rightArrow.Width, 1, rightArrow.Width, rightArrow.Height);
 	    }
 	    if(ScrollBar_MiddleScaledArray != null && ScrollBarMiddleScaled != null && SBL > 0 && SBL <= MiddleBarLength){
-	       Bitmap edgeLeft = new Bitmap(ScrollBar_LeftEdge);
-	       Bitmap drawme2 = new Bitmap(ScrollBarMiddleScaled);
-	       Bitmap drawme3 = new Bitmap(ScrollBar_RightEdge);
+	       Bitmap leftEdge = new Bitmap(ScrollBar_LeftEdge);
+	       Bitmap thumb = new Bitmap(ScrollBarMiddleScaled);
+	       Bitmap rightEdge = new Bitmap(ScrollBar_RightEdge);
 	       if(SBL <= MiddleBarLength){
 	          // Layout along the bar is: arrow, left edge, thumb of SBL pixels, right edge. Each
 	          // starts where the previous one ends, plus the 1-pixel offset.
-	          g.DrawImage(edgeLeft, LeftArrowLength + 1, 1, LeftEdgeLength, edgeLeft.Height);
-	          g.DrawImage(drawme2, LeftArrowLength + LeftEdgeLength + 1, 1, SBL, drawme2.Height);
-	          g.DrawImage(drawme3, drawme.Width + edgeLeft.Width + 1 + SBL,
-	                             1, RightEdgeLength, drawme3.Height);
+	          g.DrawImage(leftEdge, LeftArrowLength + 1, 1, LeftEdgeLength, leftEdge.Height);
+	          g.DrawImage(thumb, LeftArrowLength + LeftEdgeLength + 1, 1, SBL, thumb.Height);
+	          g.DrawImage(rightEdge, leftArrow.Width + leftEdge.Width + 1 + SBL,
+	                             1, RightEdgeLength, rightEdge.Height);
 	          return;
 	       }
 	    }
 	 }
 	 else if(ScrollBarType == 1){
 	    if(ScrollBar_LeftArrow != null){
-	       Bitmap drawme = new Bitmap(ScrollBar_LeftArrow);
-	       g.DrawImage(drawme, 1, 0, drawme.Width, drawme.Height);
+	       Bitmap leftArrow = new Bitmap(ScrollBar_LeftArrow);
+	       g.DrawImage(leftArrow, 1, 0, leftArrow.Width, leftArrow.Height);
 	    }
 	    if(ScrollBar_RightArrow != null){
-	       Bitmap drawme2 = new Bitmap(ScrollBar_RightArrow);
+	       Bitmap rightArrow = new Bitmap(ScrollBar_RightArrow);
 	       // Vertical layout matches the horizontal one with the axes swapped. The top arrow is
 	       // drawn at y 0 and the bottom arrow at PanelLength minus its height.
-	       g.DrawImage(drawme2, 1, PanelLength - drawme2.Height, drawme2.Width, drawme2.Height);
+	       g.DrawImage(rightArrow, 1, PanelLength - rightArrow.Height, rightArrow.Width, rightArrow.Height);
 	    }
 	    if(ScrollBar_MiddleScaledArray != null && ScrollBarMiddleScaled != null && SBL > 0){
-	       Bitmap drawme = new Bitmap(ScrollBar_LeftEdge);
-	       Bitmap drawme2 = new Bitmap(ScrollBarMiddleScaled);
-	       Bitmap drawme3 = new Bitmap(ScrollBar_RightEdge);
+	       Bitmap leftEdge = new Bitmap(ScrollBar_LeftEdge);
+	       Bitmap thumb = new Bitmap(ScrollBarMiddleScaled);
+	       Bitmap rightEdge = new Bitmap(ScrollBar_RightEdge);
 	       if(SBL <= MiddleBarLength){
-	          g.DrawImage(drawme, 1, LeftArrowLength + 1, drawme.Width, LeftEdgeLength);
-	          g.DrawImage(drawme2, 1, LeftArrowLength + LeftEdgeLength + 1, drawme2.Width, SBL);
-	          g.DrawImage(drawme3, 1, LeftArrowLength + LeftEdgeLength + 1 + SBL, drawme3.Width, drawme3.Height);	       
+	          g.DrawImage(leftEdge, 1, LeftArrowLength + 1, leftEdge.Width, LeftEdgeLength);
+	          g.DrawImage(thumb, 1, LeftArrowLength + LeftEdgeLength + 1, thumb.Width, SBL);
+	          g.DrawImage(rightEdge, 1, LeftArrowLength + LeftEdgeLength + 1 + SBL, rightEdge.Width, rightEdge.Height);	       
 	       }
 	    }
 	 }
