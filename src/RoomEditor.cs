@@ -186,19 +186,19 @@ namespace Mega_Robot_Laboratory
 		{
 			Graphics g = p.Graphics;
 
-			int Zoom256 = 0;
+			int HeaderByte = 0;
 			// Bytes 18..19 and 22..23 of the 54-byte bitmap header are read as the low and high
 			// bytes of the width and height. A 512-pixel width at zoom 2 gives 2 for the high byte
 			// and 0 for the low byte.
-			Zoom256 = RoomPanel_GfxWidth*GfxZoom/256;
-			RoomPanel_GfxHeader[19] = Convert.ToByte(Zoom256);
-			Zoom256 = RoomPanel_GfxWidth*GfxZoom - Zoom256*256;
-			RoomPanel_GfxHeader[18] = Convert.ToByte(Zoom256);
+			HeaderByte = RoomPanel_GfxWidth*GfxZoom/256;
+			RoomPanel_GfxHeader[19] = Convert.ToByte(HeaderByte);
+			HeaderByte = RoomPanel_GfxWidth*GfxZoom - HeaderByte*256;
+			RoomPanel_GfxHeader[18] = Convert.ToByte(HeaderByte);
 
-			Zoom256 = RoomPanel_GfxHeight*GfxZoom/256;
-			RoomPanel_GfxHeader[23] = Convert.ToByte(Zoom256);
-			Zoom256 = RoomPanel_GfxHeight*GfxZoom - Zoom256*256;
-			RoomPanel_GfxHeader[22] = Convert.ToByte(Zoom256);
+			HeaderByte = RoomPanel_GfxHeight*GfxZoom/256;
+			RoomPanel_GfxHeader[23] = Convert.ToByte(HeaderByte);
+			HeaderByte = RoomPanel_GfxHeight*GfxZoom - HeaderByte*256;
+			RoomPanel_GfxHeader[22] = Convert.ToByte(HeaderByte);
 
 			RoomPanel_GfxStream = new MemoryStream();
 			RoomPanel_GfxStream.Capacity = RoomPanel_GfxHeader.Length + RoomPanel_GfxArray.Length;
@@ -417,9 +417,9 @@ namespace Mega_Robot_Laboratory
 				SelectedRooms[0] = 0;
 			}
 			Cache_16x16Tiles = _MainWindow.Cache16x16Tiles;
-			// The first 256 tiles are cached here, with the end exclusive, before any room is
-			// built from them.
-			Create16x16TileCache(0,256);
+			// Every tile is cached here, with the end exclusive, before any room is built from
+			// them.
+			Create16x16TileCache(0,Max16x16TileNumber);
 			Cache_Rooms = _MainWindow.CacheRoomTiles;
 			UpdateRoomCache = _MainWindow.UpdateRoomCache;
 			RoomPanel_GfxHeader = new byte[54];
@@ -635,17 +635,17 @@ namespace Mega_Robot_Laboratory
 			SBSizeLabel2.Text = Convert.ToString(HSB);
 
 			// Change width of the one visual span of the scrollbar's middle
-			ushort Zoom256 = 0;
+			ushort HeaderByte = 0;
 
-			Zoom256 = Convert.ToUInt16(HSB/256);
-			H_SB_Header[19] = Convert.ToByte(Zoom256);
-			Zoom256 = Convert.ToUInt16(HSB - Zoom256*256);
-			H_SB_Header[18] = Convert.ToByte(Zoom256);
+			HeaderByte = Convert.ToUInt16(HSB/256);
+			H_SB_Header[19] = Convert.ToByte(HeaderByte);
+			HeaderByte = Convert.ToUInt16(HSB - HeaderByte*256);
+			H_SB_Header[18] = Convert.ToByte(HeaderByte);
 
-			Zoom256 = Convert.ToUInt16(FullBarWidth/256);
-			H_SB_Header[23] = Convert.ToByte(Zoom256);
-			Zoom256 = Convert.ToUInt16(FullBarWidth- Zoom256*256);
-			H_SB_Header[22] = Convert.ToByte(Zoom256);
+			HeaderByte = Convert.ToUInt16(FullBarWidth/256);
+			H_SB_Header[23] = Convert.ToByte(HeaderByte);
+			HeaderByte = Convert.ToUInt16(FullBarWidth- HeaderByte*256);
+			H_SB_Header[22] = Convert.ToByte(HeaderByte);
 
 			HSB = H_SB_Header[19]*256;
 			HSB += H_SB_Header[18];
