@@ -941,9 +941,9 @@ namespace Mega_Robot_Laboratory
                 //Stores 16x16 tile data.
 
                 byte j2 = 0;
-                byte Tile16Collision = 0;
-                byte Tile8x8FlipStatus = 0;
-                byte Above16x16TileIndex = 0;
+                byte Tile8x8Flip = 0;
+                byte Tile8x8LayerPriority = 0;
+                byte PaletteByte = 0;
                 ushort Tile8x8Index = 0;
                 int LoopLength = 0;
 
@@ -951,7 +951,7 @@ namespace Mega_Robot_Laboratory
                         - this.DataAddresses[2][this.CurrentLevel]) / 2);
 
                 // Each block is four 8x8 entries of two bytes, eight bytes per block. For bytes
-                // 0x25 0x7C the high nibble 2 goes to Above16x16TileIndex and the rest forms
+                // 0x25 0x7C the high nibble 2 goes to PaletteByte and the rest forms
                 // 0x57C, which Get16x16TileProperty then splits into its stored fields.
                 for (ushort i = 0; i < 256; i++)
                 {
@@ -960,21 +960,21 @@ namespace Mega_Robot_Laboratory
                     {
                         this.LD[this.CurrentLevel].Tiles16x16[i][j / 2] = new ushort[4];
                         j2 = this.GameData[this.DataAddresses[2][this.CurrentLevel] + (i * 8) + j];
-                        Above16x16TileIndex = (byte)(j2 / 16);
-                        Tile8x8Index = (ushort)(j2 - (Above16x16TileIndex * 16));
+                        PaletteByte = (byte)(j2 / 16);
+                        Tile8x8Index = (ushort)(j2 - (PaletteByte * 16));
 
                         Tile8x8Index *= 256;
                         j2 = this.GameData[this.DataAddresses[2][this.CurrentLevel] + (i * 8) + j + 1];
                         Tile8x8Index += j2;
 
-                        ConvertData.Get16x16TileProperty(ref Above16x16TileIndex, ref Tile16Collision,
-                                ref Tile8x8FlipStatus, ref Tile8x8Index);
+                        ConvertData.Get16x16TileProperty(ref PaletteByte, ref Tile8x8Flip,
+                                ref Tile8x8LayerPriority, ref Tile8x8Index);
                         //Mega Man: The Wily Wars and Rockman Megaworld use a more conventional
                         //8-tile graphical mapping system than the NES games.
 
-                        this.LD[this.CurrentLevel].Tiles16x16[i][j / 2][0] = Above16x16TileIndex;
-                        this.LD[this.CurrentLevel].Tiles16x16[i][j / 2][1] = Tile16Collision;
-                        this.LD[this.CurrentLevel].Tiles16x16[i][j / 2][2] = Tile8x8FlipStatus;
+                        this.LD[this.CurrentLevel].Tiles16x16[i][j / 2][0] = PaletteByte;
+                        this.LD[this.CurrentLevel].Tiles16x16[i][j / 2][1] = Tile8x8Flip;
+                        this.LD[this.CurrentLevel].Tiles16x16[i][j / 2][2] = Tile8x8LayerPriority;
                         this.LD[this.CurrentLevel].Tiles16x16[i][j / 2][3] = Tile8x8Index;
                     }
                 }
@@ -1116,22 +1116,22 @@ namespace Mega_Robot_Laboratory
                 }
 
                 Tile8x8Index = 0;
-                Above16x16TileIndex = 0;
+                PaletteByte = 0;
 
                 // Each colour is two bytes. A first byte of 255 marks an unused entry and all
                 // three components become 255. Otherwise the second byte splits into two nibbles:
                 // bytes 0x0E 0x6A give 14, 6 and 10.
                 for (ushort i = 0; i < this.NumColorsInPalette[this.PaletteNum]; i++)
                 {
-                    Above16x16TileIndex = this.GameData[this.DataAddresses[9][this.PaletteNum] + ((i * 2) + 4)];
+                    PaletteByte = this.GameData[this.DataAddresses[9][this.PaletteNum] + ((i * 2) + 4)];
 
-                    if (Above16x16TileIndex != 255)
+                    if (PaletteByte != 255)
                     {
-                        this.LD[this.CurrentLevel].LevelPalette[i][0] = Above16x16TileIndex;
-                        Above16x16TileIndex = this.GameData[this.DataAddresses[9][this.PaletteNum] + ((i * 2) + 5)];
-                        this.LD[this.CurrentLevel].LevelPalette[i][1] = (byte)(Above16x16TileIndex / 16);
+                        this.LD[this.CurrentLevel].LevelPalette[i][0] = PaletteByte;
+                        PaletteByte = this.GameData[this.DataAddresses[9][this.PaletteNum] + ((i * 2) + 5)];
+                        this.LD[this.CurrentLevel].LevelPalette[i][1] = (byte)(PaletteByte / 16);
                         this.LD[this.CurrentLevel].LevelPalette[i][2] =
-                                (byte)(Above16x16TileIndex - (this.LD[this.CurrentLevel].LevelPalette[i][1] * 16));
+                                (byte)(PaletteByte - (this.LD[this.CurrentLevel].LevelPalette[i][1] * 16));
                     }
                     else
                     {
@@ -1146,13 +1146,13 @@ namespace Mega_Robot_Laboratory
                 {
                     for (ushort j = 0; j < 16; j++)
                     {
-                        Above16x16TileIndex = this.GameData[this.DataAddresses[10][i] + (j * 2)];
-                        if (Above16x16TileIndex != 255)
+                        PaletteByte = this.GameData[this.DataAddresses[10][i] + (j * 2)];
+                        if (PaletteByte != 255)
                         {
-                            this.MegamansPalette[i][j][0] = Above16x16TileIndex;
-                            Above16x16TileIndex = this.GameData[this.DataAddresses[10][i] + ((j * 2) + 1)];
-                            this.MegamansPalette[i][j][1] = (byte)(Above16x16TileIndex / 16);
-                            this.MegamansPalette[i][j][2] = (byte)(Above16x16TileIndex -
+                            this.MegamansPalette[i][j][0] = PaletteByte;
+                            PaletteByte = this.GameData[this.DataAddresses[10][i] + ((j * 2) + 1)];
+                            this.MegamansPalette[i][j][1] = (byte)(PaletteByte / 16);
+                            this.MegamansPalette[i][j][2] = (byte)(PaletteByte -
                                     (this.MegamansPalette[i][j][1] * 16));
                         }
                         else
