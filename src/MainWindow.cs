@@ -778,7 +778,7 @@ namespace Mega_Robot_Laboratory
                     this.StandardLevelGraphics[i] = new byte[this.StandardLevelGraphics_NumGfxTiles[i]][];
 
                     byte[] LevelGraphicsInBytes = new byte[this.StandardLevelGraphics_NumGfxBytes[i]];
-                    this.FileIO.Read(LevelGraphicsInBytes, 0, (int)this.StandardLevelGraphics_NumGfxBytes[i]);
+                    this.FileIO.Read(LevelGraphicsInBytes, 0, this.StandardLevelGraphics_NumGfxBytes[i]);
                     FileIO.Close();
                     FileIO.Dispose();
 
@@ -854,15 +854,15 @@ namespace Mega_Robot_Laboratory
             //(International Version only!)
             if (this.CurrentLevel < 10)
             {
-                PaletteNum = (ushort)(this.CurrentLevel + 10);
+                PaletteNum = this.CurrentLevel + 10;
             }
             else if (this.CurrentLevel > 9 && this.CurrentLevel < 24)
             {
-                PaletteNum = (ushort)(this.CurrentLevel + 20);
+                PaletteNum = this.CurrentLevel + 20;
             }
             else if (this.CurrentLevel > 23 && this.CurrentLevel < 43)
             {
-                PaletteNum = (ushort)(this.CurrentLevel + 26);
+                PaletteNum = this.CurrentLevel + 26;
 
                 // Level 32 would map to 58 but is forced to 50.
                 if (this.CurrentLevel == 32) //For some reason... I have no clue why.
@@ -870,7 +870,7 @@ namespace Mega_Robot_Laboratory
             }
             else if (this.CurrentLevel > 42 && this.CurrentLevel < 50)
             {
-                this.PaletteNum = (ushort)(this.CurrentLevel + 36);
+                this.PaletteNum = this.CurrentLevel + 36;
             }
 
             // After the group shift, 62 becomes 58, 63 to 68 move down by one, and anything above
@@ -904,7 +904,7 @@ namespace Mega_Robot_Laboratory
                 if (this.LD[this.CurrentLevel] == null)
                 {
                     this.LD[this.CurrentLevel] = new LevelData(); //Declares a new LevelData object.
-                    this.LD[this.CurrentLevel].CreateData((ushort)this.NumColorsInPalette[this.PaletteNum]);
+                    this.LD[this.CurrentLevel].CreateData(this.NumColorsInPalette[this.PaletteNum]);
                 }
 
                 // The map block starts with two big-endian words, width then height in rooms,
@@ -1072,7 +1072,7 @@ namespace Mega_Robot_Laboratory
                         {
                             this.LD[this.CurrentLevel].Sprite_RoomAddresses[i] *= 256;
                             this.LD[this.CurrentLevel].Sprite_RoomAddresses[i] +=
-                                    (ushort)(this.GameData[(this.DataAddresses[8][this.CurrentLevel] + (i * 4)) + j]);
+                                    this.GameData[(this.DataAddresses[8][this.CurrentLevel] + (i * 4)) + j];
                         }
                     }
 
@@ -1171,7 +1171,7 @@ namespace Mega_Robot_Laboratory
                             + this.ExternalGfx_FileNames[this.CurrentLevel], FileMode.Open);
                     this.LD[this.CurrentLevel].NumGfxBytes = (ushort)this.FileIO.Length;
                     byte[] LevelGraphicsInBytes = new byte[this.LD[this.CurrentLevel].NumGfxBytes];
-                    this.FileIO.Read(LevelGraphicsInBytes, 0, (int)this.LD[this.CurrentLevel].NumGfxBytes);
+                    this.FileIO.Read(LevelGraphicsInBytes, 0, this.LD[this.CurrentLevel].NumGfxBytes);
                     FileIO.Close();
                     FileIO.Dispose();
 
@@ -1470,10 +1470,8 @@ namespace Mega_Robot_Laboratory
         ///</summary>
         private void SaveLevel(bool SaveOnlyModifiedData, byte Level_ID)
         {
-            int Offset = 0;
-            byte k;
-            byte k2 = (byte)Offset;
-            k = (byte)Offset;
+            byte k = 0;
+            byte k2 = 0;
 
             // Same grouping as loadLevelData: k picks the music table, k2 the entry within it.
             if (Level_ID < 10)
@@ -1502,11 +1500,8 @@ namespace Mega_Robot_Laboratory
             this.GameData[this.DataAddresses[11][k + 4] + k2] =
                     this.LD[Level_ID].MusicTrack[1];
 
-            byte j = 0;
-            int i;
-            int i2 = j;
-            i2 = j;
-            i = j;
+            int i = 0;
+            int i2 = 0;
 
             int Address;
             int j2;
@@ -1526,7 +1521,7 @@ namespace Mega_Robot_Laboratory
                         for (; i2 < 16; i2++)
                         {
                             Address = this.LD[Level_ID].Layer1and2_RoomAddresses[0][i] + (j2 * 16) + i2;
-                            this.GameData[Address] = (byte)LD[Level_ID].Layer1[i][j2][i2];
+                            this.GameData[Address] = LD[Level_ID].Layer1[i][j2][i2];
                         }
                     }
 
@@ -1538,9 +1533,6 @@ namespace Mega_Robot_Laboratory
                     && this.DataAddresses[5][Level_ID] > 0
                     && this.DataAddresses[6][Level_ID] > 0)
             {
-                i2 = this.DataAddresses[5][Level_ID];
-                i2 = this.DataAddresses[6][Level_ID];
-
                 Address = this.DataAddresses[5][Level_ID];
 
                 i = 0;
@@ -1553,7 +1545,7 @@ namespace Mega_Robot_Laboratory
                     for (; j2 < 64 && (i * 32) + (j2 / 2) < this.DataAddresses[6][Level_ID]; j2 += 2)
                     {
                         this.GameData[Address] = (byte)(this.LD[Level_ID].LevelGraphics[i][j2] * 16);
-                        this.GameData[Address] += (byte)this.LD[Level_ID].LevelGraphics[i][j2 + 1];
+                        this.GameData[Address] += this.LD[Level_ID].LevelGraphics[i][j2 + 1];
                         Address++;
                     }
                 }
@@ -1569,10 +1561,10 @@ namespace Mega_Robot_Laboratory
                     && this.DataAddresses[9][PaletteNum] > 0)
             {
                 Address = this.DataAddresses[9][PaletteNum];
-                this.GameData[Address] = (byte)this.LD[Level_ID].PaletteRowsInUse[0]; Address++;
-                this.GameData[Address] = (byte)this.LD[Level_ID].PaletteRowsInUse[1]; Address++;
-                this.GameData[Address] = (byte)this.LD[Level_ID].PaletteRowsInUse[2]; Address++;
-                this.GameData[Address] = (byte)this.LD[Level_ID].PaletteRowsInUse[3]; Address++;
+                this.GameData[Address] = this.LD[Level_ID].PaletteRowsInUse[0]; Address++;
+                this.GameData[Address] = this.LD[Level_ID].PaletteRowsInUse[1]; Address++;
+                this.GameData[Address] = this.LD[Level_ID].PaletteRowsInUse[2]; Address++;
+                this.GameData[Address] = this.LD[Level_ID].PaletteRowsInUse[3]; Address++;
 
                 i = 0;
                 for (; i < this.LD[Level_ID].LevelPalette.Length; i++)
@@ -1585,10 +1577,10 @@ namespace Mega_Robot_Laboratory
                             && this.LD[Level_ID].LevelPalette[i][2] != 255)
                     {
                         this.GameData[Address] = 0;
-                        this.GameData[Address] += (byte)this.LD[Level_ID].LevelPalette[i][0];
+                        this.GameData[Address] += this.LD[Level_ID].LevelPalette[i][0];
                         Address++;
                         this.GameData[Address] = (byte)(this.LD[Level_ID].LevelPalette[i][1] * 16);
-                        this.GameData[Address] += (byte)this.LD[Level_ID].LevelPalette[i][2];
+                        this.GameData[Address] += this.LD[Level_ID].LevelPalette[i][2];
                         Address++;
                     }
                     else
@@ -1950,7 +1942,6 @@ namespace Mega_Robot_Laboratory
 
         private void Key_Up(object sender, KeyEventArgs e)
         {
-            int key = (int)e.KeyCode;
         }
         #endregion
 
@@ -2104,7 +2095,7 @@ namespace Mega_Robot_Laboratory
                     || ListBoxSelectedIndex[0] == 49)
             {
                 this.ListBoxSelectedIndex[0] = this.ListBoxSelectedIndex[1];
-                this.Levels_ListBox.SelectedIndex = (int)ListBoxSelectedIndex[0];
+                this.Levels_ListBox.SelectedIndex = ListBoxSelectedIndex[0];
             }
 
             this.ListBoxSelectedIndex[1] = this.ListBoxSelectedIndex[0];
