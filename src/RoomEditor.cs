@@ -542,7 +542,7 @@ namespace Mega_Robot_Laboratory
 
 		private void RoomNumberUpButton_Click(object sender, EventArgs e)
 		{
-			if(SelectedRooms.Length == 1 && SelectedRooms[0] < 255) {
+			if(SelectedRooms.Length == 1 && SelectedRooms[0] < MaxRoomNumber-1) {
 				SelectedRooms[0]++;
 				RoomNumberTextBox.Text = SelectedRooms[0].ToString();
 			}
